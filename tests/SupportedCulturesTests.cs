@@ -47,7 +47,7 @@ namespace EtWpfPage.Tests
         }
 
         [Fact]
-        public void GetsLanguageCultureOfFirstEntryForLcid()
+        public void GetsCultureOfTheLanguageForLcid()
         {
             Assert.Equal("zh-CN", SupportedCultures.GetSupportedCulture(0x4).Name);
         }
