@@ -23,8 +23,7 @@ namespace EtWpfPage
             transfluent = !opaque;
 
             // The raw value is in 0xAARRGGBB order, so the alpha byte comes from the high byte.
-            Color ret = PdiExtension.ToColor(color);
-            return ret;
+            return PdiExtension.ToColor(color);
         }
 
         /// <summary>
