@@ -32,10 +32,9 @@ namespace EtWpfPage
         /// <returns>Color defined by color composition dialogue box</returns>
         public static Color GetColorizationParamColor()
         {
-            Win32.DwmColorParams dcp = new Win32.DwmColorParams();
             // The return code is ignored; on failure the out struct may hold zeros, giving a fully
             // transparent black colour.
-            ThemeManager.Win32.DwmpGetColorizationParameters(out dcp);
+            ThemeManager.Win32.DwmpGetColorizationParameters(out Win32.DwmColorParams dcp);
             // Only ColorizationColor is used; the blend and balance fields are read but discarded.
             return PdiExtension.ToColor(dcp.ColorizationColor);
         }
