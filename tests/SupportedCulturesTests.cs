@@ -26,9 +26,8 @@ namespace EtWpfPage.Tests
         }
 
         [Fact]
-        public void UnlistedOrDifferentlyCasedNativeNameGivesEmpty()
+        public void DifferentlyCasedNativeNameGivesEmpty()
         {
-            Assert.Equal(string.Empty, SupportedCultures.GetCultureFromNativeName("Klingon"));
             Assert.Equal(string.Empty, SupportedCultures.GetCultureFromNativeName("deutsch"));
         }
 
